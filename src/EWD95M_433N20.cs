@@ -1,0 +1,449 @@
+using System;
+using System.Collections.Generic;
+namespace E95M
+{
+    /// <summary>
+    /// Settings screen for the 433N20 module: maps the six-byte parameter frame to the shared E30
+    /// panel controls and back.
+    /// </summary>
+    class EWD95M_433N20:Module
+    {
+        /// <summary>
+        /// Binds one parameter to a form control; cmd_type 0 is a combo box whose SelectedIndex is
+        /// the field value, 1 is a text box holding the decimal value.
+        /// </summary>
+        class CONTROL_N
+        {
+            public int cmd_type;
+            public System.Windows.Forms.TextBox text;
+            public string text_list;
+            public System.Windows.Forms.ComboBox combo;
+            /// <summary>
+            /// First dimension is the language index from Form1.form1.language, second is the
+            /// option; each entry is "label&amp;code".
+            /// </summary>
+            public string[,] combo_list;
+            /// <summary>
+            /// Matched against element 0 of a param array to pair the control with that parameter.
+            /// </summary>
+            public string index;
+            public P p;
+        }
+        List<CONTROL_N> ewd95m_n_controllist = new List<CONTROL_N>();
+        DATAPRO datapro = new DATAPRO();
+        string EWD95M_433N20_fwcode = "AT+FWCODE?";
+        /// <summary>
+        /// Three 0xC1 bytes are sent to request the current parameter frame.
+        /// </summary>
+        byte[] EWD95M_433N20_read_cmd = { 0xC1, 0xC1, 0xC1 };
+        string addr_range = "0&65535";
+        /// <summary>
+        /// Only the text before '&amp;' is shown; the combo position, not the code after '&amp;',
+        /// is what goes into the frame, so codes must equal their position.
+        /// </summary>
+        string[,] parity_para = {
+{"8N1&0","8O1&1","8E1&2","8N1&3"},
+{"8N1&0","8O1&1","8E1&2","8N1&3"}
+};
+        string[,] baud_para = {
+{"1200&0","2400&1","4800&2","9600&3","19200&4","38400&5","57600&6","115200&7"},
+{"1200&0","2400&1","4800&2","9600&3","19200&4","38400&5","57600&6","115200&7"},
+};
+        string[,] air_para = {
+{"1k&0","2k&1","5k&2","8k&3","10k&4","15k&5","20k&6","25k&7"},
+{"1k&0","2k&1","5k&2","8k&3","10k&4","15k&5","20k&6","25k&7"},
+};
+
+        string chan_range = "0&255";
+        string[,] trans_para = {
+{"透传&0","定点&1"},
+{"Normal&0","Fixed&1"}
+};
+
+        string[,] io_para = {
+{"开漏&0","推挽&1"},
+{"OpenDrain&0","PushPull&1"}
+};
+        string[,] wtime_para = {
+{"250ms&0","500ms&1","750ms&2","1000ms&3","1250ms&4","1500ms&5","1750ms&6","2000ms&7"},
+{"250ms&0","500ms&1","750ms&2","1000ms&3","1250ms&4","1500ms&5","1750ms&6","2000ms&7"}
+};
+        string[,] fec_para = {
+{"禁用&0","启用&1"},
+{"disable&0","enable&1"}
+};
+
+        string[,] power_para = {
+{"20dBm&0","17dBm&1","14dBm&2","10dBm&3"},
+{"20dBm&0","17dBm&1","14dBm&2","10dBm&3"}
+};
+
+        /// <summary>
+        /// Registers the module name, read command and firmware query with the base Module.
+        /// </summary>
+        public EWD95M_433N20()
+        {
+            this.name = "433N20";
+            this.read_cmd = EWD95M_433N20_read_cmd;
+            this.fwcode = EWD95M_433N20_fwcode;
+
+        }
+
+        public override void ui_open()
+        {
+            Form1.form1.panel_E30.Visible = true;
+        }
+        public override void language_ui()
+        {
+            if(Form1.form1.language==0)
+            {
+                Form1.form1.N_BAUD_LB.Text = "波 特 率";
+                Form1.form1.N_PARITY_LB.Text = "奇偶校验";
+                Form1.form1.N_AIR_LB.Text = "空中速率";
+                Form1.form1.N_POWER_LB.Text = "发射功率";
+                Form1.form1.N_FEC_LB.Text = "前向纠错";
+                Form1.form1.N_TRANS_LB.Text = "传输方式";
+                Form1.form1.N_WTIME_LB.Text = "唤醒时间";
+                Form1.form1.N_IO_LB.Text = "IO  驱动";
+                Form1.form1.N_ADDR_LB.Text = "模块地址";
+                Form1.form1.N_CHAN_LB.Text = "频率信道";
+                Form1.form1.N_RE1_LB.Text = "频段模式";
+                Form1.form1.N_RE2_LB.Text = "预留";
+            }
+            else
+            {
+                Form1.form1.N_BAUD_LB.Text = "Baud";
+                Form1.form1.N_PARITY_LB.Text = "Parity";
+                Form1.form1.N_AIR_LB.Text = "Air";
+                Form1.form1.N_POWER_LB.Text = "Power";
+                Form1.form1.N_FEC_LB.Text = "Fec";
+                Form1.form1.N_TRANS_LB.Text = "Trans";
+                Form1.form1.N_WTIME_LB.Text = "Wtime";
+                Form1.form1.N_IO_LB.Text = "IO";
+                Form1.form1.N_ADDR_LB.Text = "Addr";
+                Form1.form1.N_CHAN_LB.Text = "Channel";
+                Form1.form1.N_RE1_LB.Text = "Re1";
+                Form1.form1.N_RE2_LB.Text = "Re2";
+            }
+        }
+        /// <summary>
+        /// Unpacks a six-byte frame into element 1 of each param array. Byte 3 holds parity (bits
+        /// 7-6), baud (bits 5-3) and air rate (bits 2-0); byte 5 holds transfer mode (bit 7), IO
+        /// (bit 6), wake time (bits 5-3), FEC (bit 2) and power (bits 1-0).
+        /// </summary>
+        void read_2_cmd(byte[] temp)
+        {
+            // Address is big-endian: bytes 0x12, 0x34 give 4660.
+            param.P_ADDR[1] = ((temp[1] << 8) | temp[2]).ToString();
+
+            param.P_PARI[1] = ((temp[3] >> 6) & 0x03).ToString();
+            param.P_BAUD[1] = ((temp[3] >> 3) & 0x07).ToString();
+            param.P_AIR[1] = ((temp[3]) & 0x07).ToString();
+
+            param.P_CHAN[1] = temp[4].ToString();
+
+            param.P_TRANS[1] = ((temp[5] >> 7) & 0x01).ToString();
+            param.P_IO[1] = ((temp[5] >> 6) & 0x01).ToString();
+            param.P_WORTIME[1] = ((temp[5] >> 3) & 0x07).ToString();
+            param.P_FEC[1] = ((temp[5] >> 2) & 0x01).ToString();
+            param.P_POWER[1] = ((temp[5]) & 0x03).ToString();
+
+            // Pushes the decoded values into the controls; link_init must have run first or
+            // nothing is matched.
+            referch_ui();
+        }
+        /// <summary>
+        /// Packs element 1 of each param array into a frame starting with 0xC0. Values are parsed
+        /// with int.Parse, so empty or non-numeric text throws FormatException.
+        /// </summary>
+        byte[] write_2_cmd()
+        {
+
+            byte[] temp = new byte[6];
+
+            temp[0] = 0xC0;
+            // High byte of the address; the cast keeps only the low 8 bits, so 65535 gives 0xFF,
+            // 0xFF.
+            temp[1] =(byte)(int.Parse(param.P_ADDR[1])>>8);
+            temp[2] = (byte)(int.Parse(param.P_ADDR[1]) );
+
+            temp[3] = (byte)((int.Parse(param.P_PARI[1]) << 6) | (int.Parse(param.P_BAUD[1]) << 3) | int.Parse(param.P_AIR[1]));
+
+            temp[4] = (byte)int.Parse(param.P_CHAN[1]);
+
+            // Example: trans 0, IO 1, wake 0, FEC 1, power 0 gives 0x40 | 0x04 = 0x44.
+            temp[5] = (byte)((int.Parse(param.P_TRANS[1]) << 7) | (int.Parse(param.P_IO[1]) << 6) | (int.Parse(param.P_WORTIME[1]) << 3) | (int.Parse(param.P_FEC[1]) << 2) | int.Parse(param.P_POWER[1]));
+
+
+            return temp;
+
+        }
+       /// <summary>
+       /// Fixed list of the ten parameter arrays; both the UI refresh and the write path walk it.
+       /// </summary>
+       List<string[]> param_load()
+        {
+            List<string[]> temp = new List<string[]>();
+
+            temp.Add( param.P_ADDR);
+            temp.Add( param.P_PARI);
+            temp.Add(param.P_BAUD);
+            temp.Add( param.P_AIR);
+            temp.Add(param.P_CHAN);
+            temp.Add(param.P_TRANS);
+            temp.Add(param.P_IO);
+            temp.Add(param.P_WORTIME);
+            temp.Add(param.P_FEC);
+            temp.Add(param.P_POWER);
+
+            return temp;
+        }
+        /// <summary>
+        /// For each parameter, finds its control by name and shows the value. A combo value beyond
+        /// the item count makes SelectedIndex throw.
+        /// </summary>
+        void referch_ui()
+        {
+            List<string[]> temp = param_load();
+
+            foreach (string[] a in temp)
+            {
+                foreach (CONTROL_N b in ewd95m_n_controllist)
+                {
+                    if (a[0] == b.index)
+                    {
+                        if (b.cmd_type == 0)
+                        {
+                            int value = System.Convert.ToInt32(a[1]);
+
+                            b.combo.SelectedIndex = value;
+                        }
+                        else if (b.cmd_type == 1)
+                        {
+                            string a1 = a[1];
+                            b.text.Text = a1;
+                        }
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Factory-default frame: address 0, byte 3 0x18 gives parity 0, baud code 3 (9600), air
+        /// code 0; channel 0x50 = 80; byte 5 0x44 gives IO push-pull and FEC enabled with power
+        /// code 0.
+        /// </summary>
+        public override byte[] Restore_Param()
+        {
+            byte[] temp= new byte[6] { 0xC0, 0x00, 0x00, 0x18, 0x50, 0x44 };
+            return temp;
+        }
+        /// <summary>
+        /// A reply counts as a write acknowledgement when it is six bytes starting with 0xC0. The
+        /// &amp; evaluates both sides, so an empty array throws on temp[0] before the length is
+        /// checked.
+        /// </summary>
+        public override bool write_rec(byte[] temp)
+        {
+            if (temp[0] == 0xC0 & temp.Length==6)
+            {
+                return true;
+            }
+            else return false;
+        }
+        /// <summary>
+        /// Rejects any reply that is not exactly six bytes before decoding.
+        /// </summary>
+        public override bool Read_Param(byte[] temp)
+        {
+            if (temp .Length !=6)
+            {
+                return false;
+            }
+            read_2_cmd(temp);
+            return true;
+            }
+        /// <summary>
+        /// Copies control values into the shared param arrays, then builds the frame from them; the
+        /// arrays keep these values afterwards.
+        /// </summary>
+        public override byte[] Write_Param()
+        {
+            List<string[]> temp = param_load();
+
+            foreach (string[] A in temp)
+            {
+                foreach (CONTROL_N B in ewd95m_n_controllist)
+                {
+                    if (A[0] == B.index)
+                    {
+                        if (B.cmd_type == 0)
+                        {
+                            // An unselected combo gives -1, which is then shifted into the frame.
+                            A[1] = B.combo.SelectedIndex.ToString();
+                        }
+                        else if (B.cmd_type == 1)
+                        {
+                            A[1] = B.text.Text;
+                        }
+                    }
+                }
+            }
+            byte[] bb = write_2_cmd();
+            return bb;
+
+        }
+        /// <summary>
+        /// Rebuilds the control list each call so repeated cb_init does not duplicate entries.
+        /// </summary>
+        void link_init()
+        {
+            ewd95m_n_controllist.Clear();
+
+            CONTROL_N control = new CONTROL_N();
+            control.cmd_type = 1;
+            control.combo = null;
+            control.combo_list = null;
+            control.text = Form1.form1.N_ADDR_TXT;
+            control.text_list = addr_range;
+            control.p = P.RW;
+            control.index = param.P_ADDR[0];
+            ewd95m_n_controllist.Add(control);
+
+
+            CONTROL_N control1 = new CONTROL_N();
+            control1.cmd_type = 1;
+            control1.combo = null;
+            control1.combo_list = null;
+            control1.text = Form1.form1.N_CHAN_TXT;
+            control1.text_list = chan_range;
+            control1.p = P.RW;
+            control1.index = param.P_CHAN[0];
+            ewd95m_n_controllist.Add(control1);
+
+
+            CONTROL_N control2 = new CONTROL_N();
+            control2.cmd_type = 0;
+            control2.combo = Form1.form1.N_BAUD_CB;
+            control2.combo_list = baud_para;
+            control2.text = null;
+            control2.text_list =null;
+            control2.p = P.RW;
+            control2.index = param.P_BAUD[0];
+            ewd95m_n_controllist.Add(control2);
+
+
+            CONTROL_N control3 = new CONTROL_N();
+            control3.cmd_type = 0;
+            control3.combo = Form1.form1.N_PARITY_CB;
+            control3.combo_list = parity_para;
+            control3.text = null;
+            control3.text_list = null;
+            control3.p = P.RW;
+            control3.index = param.P_PARI[0];
+            ewd95m_n_controllist.Add(control3);
+
+
+            CONTROL_N control4 = new CONTROL_N();
+            control4.cmd_type = 0;
+            control4.combo = Form1.form1.N_AIR_CB;
+            control4.combo_list = air_para;
+            control4.text = null;
+            control4.text_list = null;
+            control4.p = P.RW;
+            control4.index = param.P_AIR[0];
+            ewd95m_n_controllist.Add(control4);
+
+
+            CONTROL_N control5 = new CONTROL_N();
+            control5.cmd_type = 0;
+            control5.combo = Form1.form1.N_POWER_CB;
+            control5.combo_list = power_para;
+            control5.text = null;
+            control5.text_list = null;
+            control5.p = P.RW;
+            control5.index = param.P_POWER[0];
+            ewd95m_n_controllist.Add(control5);
+
+
+            CONTROL_N control6 = new CONTROL_N();
+            control6.cmd_type = 0;
+            control6.combo = Form1.form1.N_FEC_CB;
+            control6.combo_list = fec_para;
+            control6.text = null;
+            control6.text_list = null;
+            control6.p = P.RW;
+            control6.index = param.P_FEC[0];
+            ewd95m_n_controllist.Add(control6);
+
+
+            CONTROL_N control7 = new CONTROL_N();
+            control7.cmd_type = 0;
+            control7.combo = Form1.form1.N_TRANS_CB;
+            control7.combo_list = trans_para;
+            control7.text = null;
+            control7.text_list = null;
+            control7.p = P.RW;
+            control7.index = param.P_TRANS[0];
+            ewd95m_n_controllist.Add(control7);
+
+
+            CONTROL_N control8 = new CONTROL_N();
+            control8.cmd_type = 0;
+            control8.combo = Form1.form1.N_WTIME_CB;
+            control8.combo_list = wtime_para;
+            control8.text = null;
+            control8.text_list = null;
+            control8.p = P.RW;
+            control8.index = param.P_WORTIME[0];
+            ewd95m_n_controllist.Add(control8);
+
+
+            CONTROL_N control9 = new CONTROL_N();
+            control9.cmd_type = 0;
+            control9.combo = Form1.form1.N_IO_CB;
+            control9.combo_list = io_para;
+            control9.text = null;
+            control9.text_list = null;
+            control9.p = P.RW;
+            control9.index = param.P_IO[0];
+            ewd95m_n_controllist.Add(control9);
+
+        }
+
+        /// <summary>
+        /// Fills combos in the current language and clears the text boxes; call again after a
+        /// language change so labels match.
+        /// </summary>
+        public override void cb_init()
+        {
+            link_init();
+
+            foreach (CONTROL_N temp in ewd95m_n_controllist)
+            {
+                if (temp.cmd_type == 0)
+                {
+                    temp.combo.Items.Clear();
+                    // Length of a 2-by-n array is 2n, so halving gives the option count per
+                    // language.
+                    for (int j = 0; j < temp.combo_list.Length / 2; j++)
+                    {
+                        string[] split = temp.combo_list[Form1.form1.language, j].Split('&');
+                        temp.combo.Items.Add(split[0]);
+
+                    }
+                }
+                else if (temp.cmd_type == 1)
+                {
+                    temp.text.Clear();
+                }
+            }
+        }
+
+       public enum P
+        {
+            R,
+            W,
+            RW
+        }
+    }
+}

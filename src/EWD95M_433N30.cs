@@ -1,0 +1,429 @@
+using System;
+using System.Collections.Generic;
+namespace E95M
+{
+    /// <summary>
+    /// Settings screen for the 433N30 module: same frame layout as the 433N20, differing only in
+    /// the power labels.
+    /// </summary>
+    class EWD95M_433N30:Module
+    {
+        /// <summary>
+        /// Binds one parameter to a form control; cmd_type 0 is a combo box whose SelectedIndex is
+        /// the field value, 1 is a text box with the decimal value.
+        /// </summary>
+        class CONTROL_N
+        {
+            public int cmd_type;
+            public System.Windows.Forms.TextBox text;
+            public string text_list;
+            public System.Windows.Forms.ComboBox combo;
+            /// <summary>
+            /// Indexed as [language, option]; each entry is "label&amp;code" and only the label is
+            /// displayed.
+            /// </summary>
+            public string[,] combo_list;
+            public string index;
+            public P p;
+        }
+        List<CONTROL_N> ewd95m_n_controllist = new List<CONTROL_N>();
+        DATAPRO datapro = new DATAPRO();
+        string EWD95M_433N30_fwcode = "AT+FWCODE?";
+        /// <summary>
+        /// Three 0xC1 bytes request the current parameter frame.
+        /// </summary>
+        byte[] EWD95M_433N30_read_cmd = { 0xC1, 0xC1, 0xC1 };
+        string addr_range = "0&65535";
+        string[,] parity_para = {
+{"8N1&0","8O1&1","8E1&2","8N1&3"},
+{"8N1&0","8O1&1","8E1&2","8N1&3"}
+};
+        string[,] baud_para = {
+{"1200&0","2400&1","4800&2","9600&3","19200&4","38400&5","57600&6","115200&7"},
+{"1200&0","2400&1","4800&2","9600&3","19200&4","38400&5","57600&6","115200&7"},
+};
+        string[,] air_para = {
+{"1k&0","2k&1","5k&2","8k&3","10k&4","15k&5","20k&6","25k&7"},
+{"1k&0","2k&1","5k&2","8k&3","10k&4","15k&5","20k&6","25k&7"},
+};
+
+        string chan_range = "0&255";
+        string[,] trans_para = {
+{"透传&0","定点&1"},
+{"Normal&0","Fixed&1"}
+};
+
+        string[,] io_para = {
+{"开漏&0","推挽&1"},
+{"OpenDrain&0","PushPull&1"}
+};
+        string[,] wtime_para = {
+{"250ms&0","500ms&1","750ms&2","1000ms&3","1250ms&4","1500ms&5","1750ms&6","2000ms&7"},
+{"250ms&0","500ms&1","750ms&2","1000ms&3","1250ms&4","1500ms&5","1750ms&6","2000ms&7"}
+};
+        string[,] fec_para = {
+{"禁用&0","启用&1"},
+{"disable&0","enable&1"}
+};
+
+        /// <summary>
+        /// Power codes 0-3 map to 30, 27, 24 and 21 dBm; the frame carries the combo position in
+        /// bits 1-0 of byte 5.
+        /// </summary>
+        string[,] power_para = {
+{"30dBm&0","27dBm&1","24dBm&2","21dBm&3"},
+{"30dBm&0","27dBm&1","24dBm&2","21dBm&3"}
+};
+
+        public EWD95M_433N30()
+        {
+            this.name = "433N30";
+            this.read_cmd = EWD95M_433N30_read_cmd;
+            this.fwcode = EWD95M_433N30_fwcode;
+
+        }
+
+        public override void ui_open()
+        {
+            Form1.form1.panel_E30.Visible = true;
+        }
+        public override void language_ui()
+        {
+            if(Form1.form1.language==0)
+            {
+                Form1.form1.N_BAUD_LB.Text = "波 特 率";
+                Form1.form1.N_PARITY_LB.Text = "奇偶校验";
+                Form1.form1.N_AIR_LB.Text = "空中速率";
+                Form1.form1.N_POWER_LB.Text = "发射功率";
+                Form1.form1.N_FEC_LB.Text = "前向纠错";
+                Form1.form1.N_TRANS_LB.Text = "传输方式";
+                Form1.form1.N_WTIME_LB.Text = "唤醒时间";
+                Form1.form1.N_IO_LB.Text = "IO  驱动";
+                Form1.form1.N_ADDR_LB.Text = "模块地址";
+                Form1.form1.N_CHAN_LB.Text = "频率信道";
+                Form1.form1.N_RE1_LB.Text = "频段模式";
+                Form1.form1.N_RE2_LB.Text = "预留";
+            }
+            else
+            {
+                Form1.form1.N_BAUD_LB.Text = "Baud";
+                Form1.form1.N_PARITY_LB.Text = "Parity";
+                Form1.form1.N_AIR_LB.Text = "Air";
+                Form1.form1.N_POWER_LB.Text = "Power";
+                Form1.form1.N_FEC_LB.Text = "Fec";
+                Form1.form1.N_TRANS_LB.Text = "Trans";
+                Form1.form1.N_WTIME_LB.Text = "Wtime";
+                Form1.form1.N_IO_LB.Text = "IO";
+                Form1.form1.N_ADDR_LB.Text = "Addr";
+                Form1.form1.N_CHAN_LB.Text = "Channel";
+                Form1.form1.N_RE1_LB.Text = "Re1";
+                Form1.form1.N_RE2_LB.Text = "Re2";
+            }
+        }
+        /// <summary>
+        /// Unpacks a six-byte frame: big-endian address in bytes 1-2, packed parity/baud/air in
+        /// byte 3, channel in byte 4, packed trans/IO/wake/FEC/power in byte 5.
+        /// </summary>
+        void read_2_cmd(byte[] temp)
+        {
+            param.P_ADDR[1] = ((temp[1] << 8) | temp[2]).ToString();
+
+            param.P_PARI[1] = ((temp[3] >> 6) & 0x03).ToString();
+            param.P_BAUD[1] = ((temp[3] >> 3) & 0x07).ToString();
+            param.P_AIR[1] = ((temp[3]) & 0x07).ToString();
+
+            param.P_CHAN[1] = temp[4].ToString();
+
+            param.P_TRANS[1] = ((temp[5] >> 7) & 0x01).ToString();
+            param.P_IO[1] = ((temp[5] >> 6) & 0x01).ToString();
+            param.P_WORTIME[1] = ((temp[5] >> 3) & 0x07).ToString();
+            param.P_FEC[1] = ((temp[5] >> 2) & 0x01).ToString();
+            param.P_POWER[1] = ((temp[5]) & 0x03).ToString();
+
+            referch_ui();
+        }
+        /// <summary>
+        /// Rebuilds the frame; int.Parse throws on empty or non-numeric text, and addresses or
+        /// channels above range are truncated by the byte casts.
+        /// </summary>
+        byte[] write_2_cmd()
+        {
+
+            byte[] temp = new byte[6];
+
+            temp[0] = 0xC0;
+            temp[1] =(byte)(int.Parse(param.P_ADDR[1])>>8);
+            temp[2] = (byte)(int.Parse(param.P_ADDR[1]) );
+
+            // Example: parity 0, baud 3, air 2 gives (3 << 3) | 2 = 0x1A.
+            temp[3] = (byte)((int.Parse(param.P_PARI[1]) << 6) | (int.Parse(param.P_BAUD[1]) << 3) | int.Parse(param.P_AIR[1]));
+
+            temp[4] = (byte)int.Parse(param.P_CHAN[1]);
+
+            temp[5] = (byte)((int.Parse(param.P_TRANS[1]) << 7) | (int.Parse(param.P_IO[1]) << 6) | (int.Parse(param.P_WORTIME[1]) << 3) | (int.Parse(param.P_FEC[1]) << 2) | int.Parse(param.P_POWER[1]));
+
+
+            return temp;
+
+        }
+       List<string[]> param_load()
+        {
+            List<string[]> temp = new List<string[]>();
+
+            temp.Add( param.P_ADDR);
+            temp.Add( param.P_PARI);
+            temp.Add(param.P_BAUD);
+            temp.Add( param.P_AIR);
+            temp.Add(param.P_CHAN);
+            temp.Add(param.P_TRANS);
+            temp.Add(param.P_IO);
+            temp.Add(param.P_WORTIME);
+            temp.Add(param.P_FEC);
+            temp.Add(param.P_POWER);
+
+            return temp;
+        }
+        /// <summary>
+        /// Shows decoded values on the controls matched by parameter name; requires link_init to
+        /// have populated the list.
+        /// </summary>
+        void referch_ui()
+        {
+            List<string[]> temp = param_load();
+
+            foreach (string[] a in temp)
+            {
+                foreach (CONTROL_N b in ewd95m_n_controllist)
+                {
+                    if (a[0] == b.index)
+                    {
+                        if (b.cmd_type == 0)
+                        {
+                            int value = System.Convert.ToInt32(a[1]);
+
+                            b.combo.SelectedIndex = value;
+                        }
+                        else if (b.cmd_type == 1)
+                        {
+                            string a1 = a[1];
+                            b.text.Text = a1;
+                        }
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Factory-default frame, same as the 433N20: byte 5 0x44 selects power code 0, here 30
+        /// dBm.
+        /// </summary>
+        public override byte[] Restore_Param()
+        {
+            byte[] temp= new byte[6] { 0xC0, 0x00, 0x00, 0x18, 0x50, 0x44 };
+            return temp;
+        }
+        /// <summary>
+        /// Write acknowledgement test; the non-short-circuit &amp; reads temp[0] even when the
+        /// length check fails.
+        /// </summary>
+        public override bool write_rec(byte[] temp)
+        {
+            if (temp[0] == 0xC0 & temp.Length==6)
+            {
+                return true;
+            }
+            else return false;
+        }
+        /// <summary>
+        /// Only a six-byte reply is decoded; other lengths leave the parameters untouched.
+        /// </summary>
+        public override bool Read_Param(byte[] temp)
+        {
+            if (temp .Length !=6)
+            {
+                return false;
+            }
+            read_2_cmd(temp);
+            return true;
+            }
+        /// <summary>
+        /// Overwrites the shared param arrays with control values before packing them.
+        /// </summary>
+        public override byte[] Write_Param()
+        {
+            List<string[]> temp = param_load();
+
+            foreach (string[] A in temp)
+            {
+                foreach (CONTROL_N B in ewd95m_n_controllist)
+                {
+                    if (A[0] == B.index)
+                    {
+                        if (B.cmd_type == 0)
+                        {
+                            A[1] = B.combo.SelectedIndex.ToString();
+                        }
+                        else if (B.cmd_type == 1)
+                        {
+                            A[1] = B.text.Text;
+                        }
+                    }
+                }
+            }
+            byte[] bb = write_2_cmd();
+            return bb;
+
+        }
+        /// <summary>
+        /// Clears first so repeated calls keep one entry per parameter.
+        /// </summary>
+        void link_init()
+        {
+            ewd95m_n_controllist.Clear();
+
+            CONTROL_N control = new CONTROL_N();
+            control.cmd_type = 1;
+            control.combo = null;
+            control.combo_list = null;
+            control.text = Form1.form1.N_ADDR_TXT;
+            control.text_list = addr_range;
+            control.p = P.RW;
+            control.index = param.P_ADDR[0];
+            ewd95m_n_controllist.Add(control);
+
+
+            CONTROL_N control1 = new CONTROL_N();
+            control1.cmd_type = 1;
+            control1.combo = null;
+            control1.combo_list = null;
+            control1.text = Form1.form1.N_CHAN_TXT;
+            control1.text_list = chan_range;
+            control1.p = P.RW;
+            control1.index = param.P_CHAN[0];
+            ewd95m_n_controllist.Add(control1);
+
+
+            CONTROL_N control2 = new CONTROL_N();
+            control2.cmd_type = 0;
+            control2.combo = Form1.form1.N_BAUD_CB;
+            control2.combo_list = baud_para;
+            control2.text = null;
+            control2.text_list =null;
+            control2.p = P.RW;
+            control2.index = param.P_BAUD[0];
+            ewd95m_n_controllist.Add(control2);
+
+
+            CONTROL_N control3 = new CONTROL_N();
+            control3.cmd_type = 0;
+            control3.combo = Form1.form1.N_PARITY_CB;
+            control3.combo_list = parity_para;
+            control3.text = null;
+            control3.text_list = null;
+            control3.p = P.RW;
+            control3.index = param.P_PARI[0];
+            ewd95m_n_controllist.Add(control3);
+
+
+            CONTROL_N control4 = new CONTROL_N();
+            control4.cmd_type = 0;
+            control4.combo = Form1.form1.N_AIR_CB;
+            control4.combo_list = air_para;
+            control4.text = null;
+            control4.text_list = null;
+            control4.p = P.RW;
+            control4.index = param.P_AIR[0];
+            ewd95m_n_controllist.Add(control4);
+
+
+            CONTROL_N control5 = new CONTROL_N();
+            control5.cmd_type = 0;
+            control5.combo = Form1.form1.N_POWER_CB;
+            control5.combo_list = power_para;
+            control5.text = null;
+            control5.text_list = null;
+            control5.p = P.RW;
+            control5.index = param.P_POWER[0];
+            ewd95m_n_controllist.Add(control5);
+
+
+            CONTROL_N control6 = new CONTROL_N();
+            control6.cmd_type = 0;
+            control6.combo = Form1.form1.N_FEC_CB;
+            control6.combo_list = fec_para;
+            control6.text = null;
+            control6.text_list = null;
+            control6.p = P.RW;
+            control6.index = param.P_FEC[0];
+            ewd95m_n_controllist.Add(control6);
+
+
+            CONTROL_N control7 = new CONTROL_N();
+            control7.cmd_type = 0;
+            control7.combo = Form1.form1.N_TRANS_CB;
+            control7.combo_list = trans_para;
+            control7.text = null;
+            control7.text_list = null;
+            control7.p = P.RW;
+            control7.index = param.P_TRANS[0];
+            ewd95m_n_controllist.Add(control7);
+
+
+            CONTROL_N control8 = new CONTROL_N();
+            control8.cmd_type = 0;
+            control8.combo = Form1.form1.N_WTIME_CB;
+            control8.combo_list = wtime_para;
+            control8.text = null;
+            control8.text_list = null;
+            control8.p = P.RW;
+            control8.index = param.P_WORTIME[0];
+            ewd95m_n_controllist.Add(control8);
+
+
+            CONTROL_N control9 = new CONTROL_N();
+            control9.cmd_type = 0;
+            control9.combo = Form1.form1.N_IO_CB;
+            control9.combo_list = io_para;
+            control9.text = null;
+            control9.text_list = null;
+            control9.p = P.RW;
+            control9.index = param.P_IO[0];
+            ewd95m_n_controllist.Add(control9);
+
+        }
+
+        /// <summary>
+        /// Populates combo items for the current language; combos stay unselected until a frame is
+        /// read.
+        /// </summary>
+        public override void cb_init()
+        {
+            link_init();
+
+            foreach (CONTROL_N temp in ewd95m_n_controllist)
+            {
+                if (temp.cmd_type == 0)
+                {
+                    temp.combo.Items.Clear();
+                    // Two languages per table, so Length / 2 is the number of options.
+                    for (int j = 0; j < temp.combo_list.Length / 2; j++)
+                    {
+                        string[] split = temp.combo_list[Form1.form1.language, j].Split('&');
+                        temp.combo.Items.Add(split[0]);
+
+                    }
+                }
+                else if (temp.cmd_type == 1)
+                {
+                    temp.text.Clear();
+                }
+            }
+        }
+
+       public enum P
+        {
+            R,
+            W,
+            RW
+        }
+    }
+}
