@@ -40,7 +40,7 @@ namespace E95M
 
         public EWD95M_433GF22()
         {
-            name = "433GF20";
+            name = "433GF22";
             read_cmd = EWD95M_433GF22_read_cmd;
             fwcode = EWD95M_433GF22_fwcode;
         }

@@ -447,7 +447,7 @@ namespace E95M
             {
                 // SelectedItem is null when the selection is cleared, so ToString throws here
                 // after the default branch has hidden all panels.
-                if (r.name == Device_Com.SelectedItem.ToString())
+                if ("EWD95M-" + r.name == Device_Com.SelectedItem.ToString())
                 {
                     module = r;
                     MSG.Clear();
@@ -540,6 +540,7 @@ namespace E95M
                 // The module must be chosen before devtype is stored, because device_set replaces
                 // the module object that receives it.
                 device_set(temp[1]);
+                module.language_ui();
                 module.devtype = temp_ASCLL;
                 // SX variants are saved under the plain model's type string so later displays
                 // match the module that device_set chose for them.

@@ -1,0 +1,15 @@
+namespace E95M
+{
+    /// <summary>
+    /// 900C30: the 433C20 frame and page, with its own power labels and the 900 MHz channel range.
+    /// </summary>
+    class EWD95M_900C30 : EWD95M_433C20
+    {
+        public EWD95M_900C30()
+        {
+            name = "900C30";
+            power_para = new string[,] { { "30dBm&0", "27dBm&1", "24dBm&2", "21dBm&3" }, { "30dBm&0", "27dBm&1", "24dBm&2", "21dBm&3" } };
+            chan_range = "0&80";
+        }
+    }
+}
