@@ -153,7 +153,7 @@ def main():
                 if got and firmware_out:
                     with open(firmware_out, "wb") as f:
                         f.write(got[1])
-                print("firmware: " + ("%s, %d bytes" % got if got else "transfer failed"), flush=True)
+                print("firmware: " + ("%s, %d bytes" % (got[0], len(got[1])) if got else "transfer failed"), flush=True)
             else:
                 reply = answer(command, model, family, regs)
                 if reply:
