@@ -106,7 +106,8 @@ namespace E95M
             param.P_BAUD[1] = ((temp[6] >> 5) & 0X07).ToString();
             param.P_PARI[1] = ((temp[6] >> 3) & 0X03).ToString();
             param.P_AIR[1] = ((temp[6]) & 0X07).ToString();
-            // Byte 7 packs packet (bits 7..6), channel RSSI (bit 5), power mode (bit 2) and power (bits 1..0).
+            // Byte 7 packs packet (bits 7..6), channel RSSI (bit 5), power mode (bit 2) and power
+            // (bits 1..0).
             param.P_PACKET[1] = ((temp[7] >> 6) & 0X03).ToString();
             param.P_CRSSI[1] = ((temp[7] >> 5) & 0X01).ToString();
             param.P_MODE[1] = ((temp[7] >> 2) & 0X01).ToString();

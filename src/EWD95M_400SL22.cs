@@ -6,7 +6,8 @@ namespace E95M
 {
     /// <summary>
     /// Settings page for the 400SL22 module, and through small subclasses for the other models of
-    /// its family. The 12-byte frame, shared by read, write and restore, is a 3-byte header and 9 register bytes.
+    /// its family. The 12-byte frame, shared by read, write and restore, is a 3-byte header and 9
+    /// register bytes.
     /// </summary>
     class EWD95M_400SL22 : Module
     {

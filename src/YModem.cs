@@ -71,11 +71,11 @@ namespace E95M
                         sent = Math.Min(sent + size, file.Length);
                         if (result && NowDownloadProgressEvent != null)
                         {
-                            NowDownloadProgressEvent(sent * 100 / file.Length, EventArgs.Empty);
+                            NowDownloadProgressEvent((int)(sent * 100L / file.Length), EventArgs.Empty);
                         }
                     }
                     // EOT is answered NAK the first time and ACK the second.
-                    result = result && send_eot(port)
+                    result = result && send_until_ack(port, new byte[] { EOT }, reply_timeout)
                         && wait_for(port, CRC_C, reply_timeout)
                         && send_block(port, 0, new byte[128], 0, 128, 0x00, reply_timeout);
                 }
@@ -99,47 +99,36 @@ namespace E95M
         }
 
         /// <summary>
-        /// Sends one block of size bytes taken from data at offset, padded with pad, and resends it
-        /// on NAK. True once the receiver answers ACK.
+        /// Sends one block of size bytes taken from data at offset, padded with pad.
         /// </summary>
         bool send_block(SerialPort port, byte number, byte[] data, int offset, int size, byte pad, int timeout)
         {
+            byte[] body = new byte[size];
+            for (int i = 0; i < size; i++)
+            {
+                body[i] = (offset + i < data.Length) ? data[offset + i] : pad;
+            }
+            ushort sum = crc.ComputeChecksum(body, size);
+
             byte[] frame = new byte[size + 5];
             frame[0] = (size == 1024) ? STX : SOH;
             frame[1] = number;
             frame[2] = (byte)~number;
-            for (int i = 0; i < size; i++)
-            {
-                frame[3 + i] = (offset + i < data.Length) ? data[offset + i] : pad;
-            }
-            byte[] body = new byte[size];
-            Array.Copy(frame, 3, body, 0, size);
-            ushort sum = crc.ComputeChecksum(body, size);
+            body.CopyTo(frame, 3);
             frame[size + 3] = (byte)(sum >> 8);
             frame[size + 4] = (byte)sum;
+            return send_until_ack(port, frame, timeout);
+        }
 
+        /// <summary>
+        /// Sends the bytes again on each NAK; true once the receiver answers ACK.
+        /// </summary>
+        bool send_until_ack(SerialPort port, byte[] frame, int timeout)
+        {
             for (int errors = 0; errors < max_errors; errors++)
             {
                 port.Write(frame, 0, frame.Length);
                 int reply = read_reply(port, timeout);
-                if (reply == ACK)
-                {
-                    return true;
-                }
-                if (reply != NAK)
-                {
-                    return false;
-                }
-            }
-            return false;
-        }
-
-        bool send_eot(SerialPort port)
-        {
-            for (int errors = 0; errors < max_errors; errors++)
-            {
-                port.Write(new byte[] { EOT }, 0, 1);
-                int reply = read_reply(port, reply_timeout);
                 if (reply == ACK)
                 {
                     return true;
