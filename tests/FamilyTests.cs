@@ -8,13 +8,6 @@ using Xunit;
 /// </summary>
 public class FamilyTests
 {
-    static void Run(App app, string handler)
-    {
-        app.Messages.Clear();
-        app.Click(handler);
-        app.Expect("Success");
-    }
-
     static byte[] Hex(string hex)
     {
         var parts = hex.Split(' ');
@@ -43,7 +36,7 @@ public class FamilyTests
         {
             var f = app.Form;
             app.OpenPort(device.Link);
-            Run(app, "READ_CMD_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.True(f.panel_E22.Visible);
             Assert.Equal("Baud", f.SL_BAUD_LB.Text);
             Assert.Equal("22dBm", f.SL_POWER_CB.Text);
@@ -55,17 +48,17 @@ public class FamilyTests
             f.SL_PACKET_CB.SelectedIndex = 3;
             f.SL_LBT_CB.SelectedIndex = 1;
             f.SL_WTIME_CB.SelectedIndex = 0;
-            Run(app, "WRITE_CMD_BT_Click");
+            app.ClickAndExpect("WRITE_CMD_BT_Click");
             f.SL_ADDR_TXT.Text = "";
-            Run(app, "READ_CMD_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("513", f.SL_ADDR_TXT.Text);
             Assert.Equal("62.5k", f.SL_AIR_CB.Text);
             Assert.Equal("32", f.SL_PACKET_CB.Text);
             Assert.Equal("enable", f.SL_LBT_CB.Text);
             Assert.Equal("500ms", f.SL_WTIME_CB.Text);
 
-            Run(app, "RESTORE_BT_Click");
-            Run(app, "READ_CMD_BT_Click");
+            app.ClickAndExpect("RESTORE_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("0", f.SL_ADDR_TXT.Text);
             Assert.Equal("2000ms", f.SL_WTIME_CB.Text);
         }
@@ -79,7 +72,7 @@ public class FamilyTests
         {
             var f = app.Form;
             app.OpenPort(device.Link);
-            Run(app, "READ_CMD_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.True(f.panel_E290.Visible);
             Assert.Equal("Power Mode", f.GL_PMODE_LB.Text);
             Assert.Equal("30dBm", f.GL_POWER_CB.Text);
@@ -88,15 +81,15 @@ public class FamilyTests
             f.GL_PMODE_CB.SelectedIndex = 1;
             f.GL_POWER_CB.SelectedIndex = 2;
             f.GL_NETID_TXT.Text = "200";
-            Run(app, "WRITE_CMD_BT_Click");
+            app.ClickAndExpect("WRITE_CMD_BT_Click");
             f.GL_NETID_TXT.Text = "";
-            Run(app, "READ_CMD_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("Power Save", f.GL_PMODE_CB.Text);
             Assert.Equal("24dBm", f.GL_POWER_CB.Text);
             Assert.Equal("200", f.GL_NETID_TXT.Text);
 
-            Run(app, "RESTORE_BT_Click");
-            Run(app, "READ_CMD_BT_Click");
+            app.ClickAndExpect("RESTORE_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("Normal", f.GL_PMODE_CB.Text);
         }
     }
@@ -109,7 +102,7 @@ public class FamilyTests
         {
             var f = app.Form;
             app.OpenPort(device.Link);
-            Run(app, "READ_CMD_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.True(f.panel_E610.Visible);
             Assert.Equal("Continuous", f.C_Remote.Text);
             Assert.Equal("Strategy", f.C_C_CMODE_LB.Text);
@@ -120,17 +113,17 @@ public class FamilyTests
             f.C_RELAY_CB.SelectedIndex = 1;
             f.C_C_CHAN_TXT.Text = "5";
             f.C_C_CMODE_CB.SelectedIndex = 1;
-            Run(app, "WRITE_CMD_BT_Click");
+            app.ClickAndExpect("WRITE_CMD_BT_Click");
             f.C_CHAN_TXT.Text = "";
             f.C_C_CHAN_TXT.Text = "";
-            Run(app, "READ_CMD_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("70", f.C_CHAN_TXT.Text);
             Assert.Equal("enable", f.C_RELAY_CB.Text);
             Assert.Equal("5", f.C_C_CHAN_TXT.Text);
             Assert.Equal("Buffered", f.C_C_CMODE_CB.Text);
 
-            Run(app, "RESTORE_BT_Click");
-            Run(app, "READ_CMD_BT_Click");
+            app.ClickAndExpect("RESTORE_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("23", f.C_CHAN_TXT.Text);
             Assert.Equal("Real Time", f.C_C_CMODE_CB.Text);
         }

@@ -84,10 +84,7 @@ sealed class App : IDisposable
             var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             if (text != null)
             {
-                lock (Messages)
-                {
-                    Messages.Add((string)text.GetValue(f));
-                }
+                Messages.Add((string)text.GetValue(f));
                 f.BeginInvoke(new Action(f.Close));
             }
             else if (FileToOpen != null)
@@ -145,8 +142,16 @@ sealed class App : IDisposable
     /// <summary>Waits until the message box with this text has been shown and closed.</summary>
     public void Expect(string message)
     {
-        Assert.True(WaitFor(() => { lock (Messages) { return Messages.Contains(message); } }),
+        Assert.True(WaitFor(() => Messages.Contains(message)),
             "no message \"" + message + "\"; shown: " + string.Join(" | ", Messages));
+    }
+
+    /// <summary>Runs a handler and waits for the message box it should show.</summary>
+    public void ClickAndExpect(string handler, string message = "Success")
+    {
+        Messages.Clear();
+        Click(handler);
+        Expect(message);
     }
 
     public void Dispose()

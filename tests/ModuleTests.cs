@@ -6,20 +6,6 @@ using Xunit;
 /// </summary>
 public class ModuleTests
 {
-    static void Read(App app)
-    {
-        app.Messages.Clear();
-        app.Click("READ_CMD_BT_Click");
-        app.Expect("Success");
-    }
-
-    static void Write(App app, string handler = "WRITE_CMD_BT_Click")
-    {
-        app.Messages.Clear();
-        app.Click(handler);
-        app.Expect("Success");
-    }
-
     [Fact]
     public void N_ReadWriteRestore()
     {
@@ -28,7 +14,7 @@ public class ModuleTests
         {
             var f = app.Form;
             app.OpenPort(device.Link);
-            Read(app);
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.True(f.panel_E30.Visible);
             Assert.Contains("Device:EWD95M-433N30(485)", app.Msg);
             Assert.Contains("Fwcode:1003", app.Msg);
@@ -41,16 +27,16 @@ public class ModuleTests
             f.N_BAUD_CB.SelectedIndex = 7;
             f.N_TRANS_CB.SelectedIndex = 1;
             f.N_POWER_CB.SelectedIndex = 3;
-            Write(app);
+            app.ClickAndExpect("WRITE_CMD_BT_Click");
             f.N_ADDR_TXT.Text = "";
-            Read(app);
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("4660", f.N_ADDR_TXT.Text);
             Assert.Equal("115200", f.N_BAUD_CB.Text);
             Assert.Equal("Fixed", f.N_TRANS_CB.Text);
             Assert.Equal("21dBm", f.N_POWER_CB.Text);
 
-            Write(app, "RESTORE_BT_Click");
-            Read(app);
+            app.ClickAndExpect("RESTORE_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("0", f.N_ADDR_TXT.Text);
             Assert.Equal("9600", f.N_BAUD_CB.Text);
         }
@@ -64,7 +50,7 @@ public class ModuleTests
         {
             var f = app.Form;
             app.OpenPort(device.Link);
-            Read(app);
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.True(f.panel_E34.Visible);
             Assert.Equal("27dBm", f.H_POWER_CB.Text);
 
@@ -72,16 +58,16 @@ public class ModuleTests
             f.H_CHAN_TXT.Text = "12";
             f.H_AIR_CB.SelectedIndex = 1;
             f.H_IO_CB.SelectedIndex = 0;
-            Write(app);
+            app.ClickAndExpect("WRITE_CMD_BT_Click");
             f.H_CHAN_TXT.Text = "";
-            Read(app);
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("5", f.H_REC_TXT.Text);
             Assert.Equal("12", f.H_CHAN_TXT.Text);
             Assert.Equal("1M", f.H_AIR_CB.Text);
             Assert.Equal("OpenDrain", f.H_IO_CB.Text);
 
-            Write(app, "RESTORE_BT_Click");
-            Read(app);
+            app.ClickAndExpect("RESTORE_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("0", f.H_CHAN_TXT.Text);
             Assert.Equal("PushPull", f.H_IO_CB.Text);
         }
@@ -95,7 +81,7 @@ public class ModuleTests
         {
             var f = app.Form;
             app.OpenPort(device.Link);
-            Read(app);
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.True(f.panel_E48.Visible);
             Assert.Contains("Cmd: C1 00 0A 00 00 00 60 80 17 00 03 00 00", app.Msg);
             Assert.Equal("23", f.GF_CHAN_TXT.Text);
@@ -105,17 +91,17 @@ public class ModuleTests
             f.GF_RESEND_TXT.Text = "9";
             f.GF_CMODE_CB.SelectedIndex = 2;
             f.GF_WTIME_CB.SelectedIndex = 6;
-            Write(app);
+            app.ClickAndExpect("WRITE_CMD_BT_Click");
             f.GF_KEY_TXT.Text = "";
-            Read(app);
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("77", f.GF_NETID_TXT.Text);
             Assert.Equal("40000", f.GF_KEY_TXT.Text);
             Assert.Equal("9", f.GF_RESEND_TXT.Text);
             Assert.Equal(2, f.GF_CMODE_CB.SelectedIndex);
             Assert.Equal(6, f.GF_WTIME_CB.SelectedIndex);
 
-            Write(app, "RESTORE_BT_Click");
-            Read(app);
+            app.ClickAndExpect("RESTORE_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("0", f.GF_KEY_TXT.Text);
             Assert.Equal("3", f.GF_RESEND_TXT.Text);
         }
@@ -128,7 +114,7 @@ public class ModuleTests
         using (var app = new App())
         {
             app.OpenPort(device.Link);
-            Read(app);
+            app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.True(app.Form.panel_E34.Visible);
             Assert.Contains("Device:EWD95M-2G4H20(485)", app.Msg);
             Assert.Equal("20dBm", app.Form.H_POWER_CB.Text);
@@ -160,15 +146,13 @@ public class ModuleTests
             using (var device = new Device("433GF22"))
             {
                 app.OpenPort(device.Link);
-                Read(app);
+                app.ClickAndExpect("READ_CMD_BT_Click");
                 app.Click("UART_OPEN_Click");
             }
             using (var device = new Device("400SL99"))
             {
                 app.OpenPort(device.Link);
-                app.Messages.Clear();
-                app.Click("READ_CMD_BT_Click");
-                app.Expect("Error param");
+                app.ClickAndExpect("READ_CMD_BT_Click", "Error param");
             }
         }
     }
