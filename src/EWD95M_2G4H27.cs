@@ -31,7 +31,7 @@ namespace E95M
         string EWD95M_2G4H27_fwcode = "AT+FWCODE?";
         byte[] EWD95M_2G4H27_read_cmd = { 0xc1, 0xc1, 0xc1 };
 
-        string addr_range = "0&65535";
+        string addr_range = "0&4095";
         /// <summary>
         /// Entries read "label&amp;code" in a Chinese row and an English row. The combo position is
         /// sent as the code, so the order must match the codes.
@@ -43,7 +43,7 @@ namespace E95M
         string[,] air_para = {{ "250k&0" ,"1M&1" ,"2M&2", "2M&3" },
                         { "250k&0" , "1M&1" ,"2M&2", "2M&3" } };
         string chan_range = "0&255";
-        string rec_range = "0&255";
+        string rec_range = "0&15";
         string[,] trans_para = {{ "透传&0" ,"定点&1" },
                          { "Normal&0" ,"Fixed&1" } };
         string[,] io_para = {{ "开漏&0" ,"推挽&1" },
@@ -107,8 +107,8 @@ namespace E95M
             param.P_PARI[1] = ((temp[3] >> 6) & 0x03).ToString();
             param.P_BAUD[1] = ((temp[3] >> 3) & 0x07).ToString();
             param.P_AIR[1] = ((temp[3]) & 0x03).ToString();
-            // The read keeps four bits of the channel, while the write sends all eight.
-            param.P_CHAN[1] = ((temp[4]) & 0x0f).ToString();
+            // The channel is the whole byte, as write_2_cmd sends it.
+            param.P_CHAN[1] = (temp[4]).ToString();
             param.P_TRANS[1] = ((temp[5] >> 7) & 0x01).ToString();
             param.P_IO[1] = ((temp[5] >> 6) & 0x01).ToString();
             param.P_POWER[1] = ((temp[5]) & 0x03).ToString();
@@ -125,7 +125,7 @@ namespace E95M
             // text.
             byte[] dat = new byte[6];
             dat[0] = 0xC0;
-            // The address high part is not masked, so an address above 4095 overlaps the
+            // Write_Param keeps the address within 12 bits, so its high part stays out of the
             // retry-count nibble.
             dat[1] = (byte)((int.Parse(param.P_ADDR[1]) >> 8) | (int.Parse(param.P_REC_COUNT[1]) << 4));
             dat[2] = (byte)(int.Parse(param.P_ADDR[1]) & 0xff);
@@ -233,11 +233,18 @@ namespace E95M
                     {
                         if (s.cmd_type == 0)
                         {
-                            temp[1] = s.combo.SelectedIndex.ToString();
+                            temp[1] = s.combo.SelectedIndex < 0 ? "" : s.combo.SelectedIndex.ToString();
                         }
                         else if (s.cmd_type == 1)
                         {
                             temp[1] = s.text.Text;
+                            // The ranges are the widths of the frame's fields: 12-bit address,
+                            // 4-bit retry count, 8-bit channel.
+                            string[] range = s.text_list.Split('&');
+                            if (int.Parse(temp[1]) < int.Parse(range[0]) || int.Parse(temp[1]) > int.Parse(range[1]))
+                            {
+                                throw new OverflowException(temp[1] + " out of range " + s.text_list.Replace('&', '-'));
+                            }
                         }
                     }
                 }

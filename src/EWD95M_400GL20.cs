@@ -283,7 +283,7 @@ namespace E95M
                     {
                         if (a.cmd_type == 0)
                         {
-                            data[1] = a.combo.SelectedIndex.ToString();
+                            data[1] = a.combo.SelectedIndex < 0 ? "" : a.combo.SelectedIndex.ToString();
                         }
                         else if (a.cmd_type == 1)
                         {

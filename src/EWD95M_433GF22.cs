@@ -304,9 +304,9 @@ namespace E95M
 
         /// <summary>
         /// Pulls the current control contents into param first, then encodes them. Combos
-        /// contribute their SelectedIndex, which is -1 when nothing is selected. Text boxes
-        /// contribute raw text. Either kind can make write_2_cmd throw or encode an unintended
-        /// value.
+        /// contribute their SelectedIndex, or empty text when nothing is selected. Text boxes
+        /// contribute raw text. Either kind can make write_2_cmd throw, and text past a field's
+        /// range encodes an unintended value.
         /// </summary>
         public override byte[] Write_Param()
         {
@@ -323,7 +323,7 @@ namespace E95M
                     {
                         if (a.cmd_type == 0)
                         {
-                            data[1] = a.combo.SelectedIndex.ToString();
+                            data[1] = a.combo.SelectedIndex < 0 ? "" : a.combo.SelectedIndex.ToString();
                         }
                         else if (a.cmd_type == 1)
                         {

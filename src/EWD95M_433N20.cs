@@ -278,8 +278,9 @@ namespace E95M
                     {
                         if (B.cmd_type == 0)
                         {
-                            // An unselected combo gives -1, which is then shifted into the frame.
-                            A[1] = B.combo.SelectedIndex.ToString();
+                            // An unselected combo gives empty text, which write_2_cmd refuses as it
+                            // does an empty text box.
+                            A[1] = B.combo.SelectedIndex < 0 ? "" : B.combo.SelectedIndex.ToString();
                         }
                         else if (B.cmd_type == 1)
                         {

@@ -260,7 +260,7 @@ namespace E95M
                     {
                         if (B.cmd_type == 0)
                         {
-                            A[1] = B.combo.SelectedIndex.ToString();
+                            A[1] = B.combo.SelectedIndex < 0 ? "" : B.combo.SelectedIndex.ToString();
                         }
                         else if (B.cmd_type == 1)
                         {

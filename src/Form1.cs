@@ -581,7 +581,7 @@ namespace E95M
 
         /// <summary>
         /// Any exception in the read sequence, such as a closed port or an unexpected reply shape,
-        /// is dropped without a message.
+        /// is shown in MSG.
         /// </summary>
         private void READ_CMD_BT_Click(object sender, EventArgs e)
         {
@@ -589,7 +589,7 @@ namespace E95M
             {
                 read_fun();
             }
-            catch (Exception) { }
+            catch (Exception ex) { MSG.AppendText(ex.Message + "\r\n"); }
 
         }
 
@@ -729,7 +729,7 @@ namespace E95M
         /// <summary>
         /// Discarding stale input first stops bytes left from an earlier exchange from being taken
         /// as the reply to this write. The reply is checked by write_rec, and any exception,
-        /// including a closed port, is dropped silently.
+        /// including a closed port or a value the module cannot pack, is shown in MSG.
         /// </summary>
         private void WRITE_CMD_BT_Click(object sender, EventArgs e)
         {
@@ -749,8 +749,7 @@ namespace E95M
                             MSG.AppendText("型号:" + module.devtype.Split('=')[1]);
                             MSG.AppendText("固件:" + module.fwcode.Split('=')[1]);
                             MSG.AppendText("参数: " + datapro.ArrToStr1(TEMP).ToUpper());
-                            // Only the Chinese branch refreshes the controls from the reply; the
-                            // English branch shows the reply without calling Read_Param.
+                            // Both language branches refresh the controls from the reply.
                             module.Read_Param(TEMP);
                             MessageBox.Show("成功");
                         }
@@ -759,6 +758,7 @@ namespace E95M
                             MSG.AppendText("Device:" + module.devtype.Split('=')[1]);
                             MSG.AppendText("Fwcode:" + module.fwcode.Split('=')[1]);
                             MSG.AppendText("Cmd: " + datapro.ArrToStr1(TEMP).ToUpper());
+                            module.Read_Param(TEMP);
                             MessageBox.Show("Success");
                         }
                     }
@@ -773,7 +773,7 @@ namespace E95M
                     return;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MSG.AppendText("\r\n" + ex.Message + "\r\n"); }
         }
 
         /// <summary>
@@ -798,8 +798,7 @@ namespace E95M
                             MSG.AppendText("型号:" + module.devtype.Split('=')[1]);
                             MSG.AppendText("固件:" + module.fwcode.Split('=')[1]);
                             MSG.AppendText("参数: " + datapro.ArrToStr1(TEMP).ToUpper());
-                            // As in the write handler, only the Chinese branch loads the reply
-                            // back into the controls.
+                            // As in the write handler, the reply is loaded back into the controls.
                             module.Read_Param(TEMP);
                             MessageBox.Show("成功");
                         }
@@ -808,6 +807,7 @@ namespace E95M
                             MSG.AppendText("Device:" + module.devtype.Split('=')[1]);
                             MSG.AppendText("Fwcode:" + module.fwcode.Split('=')[1]);
                             MSG.AppendText("Cmd: " + datapro.ArrToStr1(TEMP).ToUpper());
+                            module.Read_Param(TEMP);
                             MessageBox.Show("Success");
                         }
                     }
@@ -822,7 +822,7 @@ namespace E95M
                     return;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MSG.AppendText("\r\n" + ex.Message + "\r\n"); }
         }
 
         private void Ymodem_Open_file_Click(object sender, EventArgs e)

@@ -54,19 +54,30 @@ public class ModuleTests
             Assert.True(f.panel_E34.Visible);
             Assert.Equal("27dBm", f.H_POWER_CB.Text);
 
+            // The frame holds a 12-bit address beside a 4-bit retry count: wider values are refused.
+            f.H_ADDR_TXT.Text = "4096";
+            app.Click("WRITE_CMD_BT_Click");
+            Assert.Contains("4096 out of range 0-4095", app.Msg);
+            f.H_ADDR_TXT.Text = "4095";
+            f.H_REC_TXT.Text = "16";
+            app.Click("WRITE_CMD_BT_Click");
+            Assert.Contains("16 out of range 0-15", app.Msg);
+
             f.H_REC_TXT.Text = "5";
-            f.H_CHAN_TXT.Text = "12";
+            f.H_CHAN_TXT.Text = "200";
             f.H_AIR_CB.SelectedIndex = 1;
             f.H_IO_CB.SelectedIndex = 0;
             app.ClickAndExpect("WRITE_CMD_BT_Click");
             f.H_CHAN_TXT.Text = "";
             app.ClickAndExpect("READ_CMD_BT_Click");
+            Assert.Equal("4095", f.H_ADDR_TXT.Text);
             Assert.Equal("5", f.H_REC_TXT.Text);
-            Assert.Equal("12", f.H_CHAN_TXT.Text);
+            Assert.Equal("200", f.H_CHAN_TXT.Text);
             Assert.Equal("1M", f.H_AIR_CB.Text);
             Assert.Equal("OpenDrain", f.H_IO_CB.Text);
 
             app.ClickAndExpect("RESTORE_BT_Click");
+            Assert.Equal("0", f.H_ADDR_TXT.Text);
             app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("0", f.H_CHAN_TXT.Text);
             Assert.Equal("PushPull", f.H_IO_CB.Text);
@@ -104,6 +115,27 @@ public class ModuleTests
             app.ClickAndExpect("READ_CMD_BT_Click");
             Assert.Equal("0", f.GF_KEY_TXT.Text);
             Assert.Equal("3", f.GF_RESEND_TXT.Text);
+        }
+    }
+
+    /// <summary>
+    /// A model picked in the model box has no combo selected until a read fills the panel: a
+    /// write then sends nothing, where an unselected combo's -1 used to fill the frame's bits.
+    /// </summary>
+    [Fact]
+    public void WriteWithAnUnselectedComboSendsNothing()
+    {
+        using (var device = new Device("433N20"))
+        using (var app = new App())
+        {
+            var f = app.Form;
+            app.OpenPort(device.Link);
+            app.Get<ComboBox>("Device_Com").SelectedItem = "EWD95M-433N20";
+            f.N_ADDR_TXT.Text = "1";
+            f.N_CHAN_TXT.Text = "5";
+            app.Click("WRITE_CMD_BT_Click");
+            app.ClickAndExpect("READ_CMD_BT_Click");
+            Assert.Contains("Cmd: C0 00 00 18 50 44", app.Msg);
         }
     }
 
