@@ -241,7 +241,8 @@ namespace E95M
                             // The ranges are the widths of the frame's fields: 12-bit address,
                             // 4-bit retry count, 8-bit channel.
                             string[] range = s.text_list.Split('&');
-                            if (int.Parse(temp[1]) < int.Parse(range[0]) || int.Parse(temp[1]) > int.Parse(range[1]))
+                            int value = int.Parse(temp[1]);
+                            if (value < int.Parse(range[0]) || value > int.Parse(range[1]))
                             {
                                 throw new OverflowException(temp[1] + " out of range " + s.text_list.Replace('&', '-'));
                             }
