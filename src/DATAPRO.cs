@@ -7,7 +7,7 @@ namespace E95M
     class DATAPRO
     {
         /// <summary>
-        /// Prefixes a and b to the optional payload c and wraps the result with dateAdd; a null c
+        /// Prefixes a and b to the optional payload c and wraps the result with dataAdd; a null c
         /// gives a frame holding only a and b.
         /// </summary>
         public byte[] cmdAdd(byte a, byte b, byte[] c)
@@ -19,7 +19,7 @@ namespace E95M
                 buf[1] = b;
                 c.CopyTo(buf, 2);
                 // Example: a=0x01, b=0x02, c={0x03} gives 55 04 01 02 03 00.
-                byte[] data = dateAdd(buf);
+                byte[] data = dataAdd(buf);
                 return data;
             }
             else
@@ -27,7 +27,7 @@ namespace E95M
                 byte[] buf=new byte[2];
                 buf[0]=a;
                 buf[1]=b;
-                byte[] data = dateAdd(buf);
+                byte[] data = dataAdd(buf);
                 return data;
             }
         }
@@ -70,7 +70,7 @@ namespace E95M
         /// </summary>
         /// <param name="data"></param>
         /// <returns></returns>
-        public byte[] dateAdd(byte[] data)
+        public byte[] dataAdd(byte[] data)
         {
             byte[] data2 = new byte[data.Length + 3];
 
@@ -197,7 +197,7 @@ namespace E95M
             return str;
         }
 
-        public string BYTE_TO_ASCLL( byte[] data)
+        public string BYTE_TO_ASCII( byte[] data)
         {
             string m = Encoding.ASCII.GetString(data).ToUpper();
             return m;

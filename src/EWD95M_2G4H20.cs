@@ -108,7 +108,7 @@ namespace E95M
             param.P_IO[1] = ((temp[5]>>6)&0x01).ToString();
             param.P_POWER[1] = ((temp[5])&0x03).ToString();
             // Push the decoded values into the form at once.
-            referch_ui();
+            refresh_ui();
         }
         /// <summary>
         /// 写
@@ -152,7 +152,7 @@ namespace E95M
         /// <summary>
         /// 刷新ui
         /// </summary>
-        void referch_ui()
+        void refresh_ui()
         {
             List<string[]> list_param = param_load();
             foreach (string[] temp in list_param)

@@ -123,7 +123,7 @@ namespace E95M
             param.P_WORTIME[1] = ((temp[9]) & 0X07).ToString();
             param.P_KEY[1] = ((temp[10] << 8) | (temp[11])).ToString();
 
-            referch_ui();
+            refresh_ui();
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace E95M
         /// <summary>
         /// Copies param values into the bound controls; a combo's SelectedIndex is the stored code.
         /// </summary>
-        private void referch_ui()
+        private void refresh_ui()
         {
             List<string[]> para = param_load();
 

@@ -142,8 +142,8 @@ namespace E95M
             param_c.P_CHAN[1] = (temp[17]).ToString();
             param_c.P_KEY[1] = ((temp[18] << 8) | (temp[19])).ToString();
 
-            referch_ui(param_load(), ewd95m_c_controllist);
-            referch_ui(param_c_load(), ewd95m_cc_controllist);
+            refresh_ui(param_load(), ewd95m_c_controllist);
+            refresh_ui(param_c_load(), ewd95m_cc_controllist);
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace E95M
         /// <summary>
         /// Copies one set's values into its bound controls; a combo's SelectedIndex is the code.
         /// </summary>
-        private void referch_ui(List<string[]> para, List<CONTROL_C> controllist)
+        private void refresh_ui(List<string[]> para, List<CONTROL_C> controllist)
         {
             foreach (string[] data in para)
             {
@@ -244,9 +244,9 @@ namespace E95M
         }
 
         /// <summary>
-        /// Inverse of referch_ui: pulls one set's controls into its param arrays.
+        /// Inverse of refresh_ui: pulls one set's controls into its param arrays.
         /// </summary>
-        private void referch_param(List<string[]> para, List<CONTROL_C> controllist)
+        private void refresh_param(List<string[]> para, List<CONTROL_C> controllist)
         {
             foreach (string[] data in para)
             {
@@ -330,8 +330,8 @@ namespace E95M
         /// </summary>
         public override byte[] Write_Param()
         {
-            referch_param(param_load(), ewd95m_c_controllist);
-            referch_param(param_c_load(), ewd95m_cc_controllist);
+            refresh_param(param_load(), ewd95m_c_controllist);
+            refresh_param(param_c_load(), ewd95m_cc_controllist);
 
             return write_2_cmd();
         }

@@ -131,7 +131,7 @@ namespace E95M
             param.P_REC_COUNT[1] = (temp[10]).ToString();
             param.P_KEY[1] = ((temp[11] << 8) | (temp[12])).ToString();
 
-            referch_ui();
+            refresh_ui();
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace E95M
         /// the item count makes SelectedIndex throw. If cb_init has not run yet, the list is empty
         /// and nothing is updated.
         /// </summary>
-        private void referch_ui()
+        private void refresh_ui()
         {
             List<string[]> para = param_load();
 
@@ -347,18 +347,17 @@ namespace E95M
         {
             ewd95m_gf_controllist.Clear();
 
-            CONTROL_GF GF_BAUD = new CONTROL_GF();
-            GF_BAUD.cmd_type = 1;
-            GF_BAUD.combo = null;
-            GF_BAUD.combo_list = null;
-            // This entry binds the address box, despite its variable name.
-            GF_BAUD.text = Form1.form1.GF_ADDR_TXT;
-            GF_BAUD.text_list = addr_range;
-            GF_BAUD.p = P.RW;
-            // Element [0] of each param array is the key that referch_ui and Write_Param match
+            CONTROL_GF GF_ADDR = new CONTROL_GF();
+            GF_ADDR.cmd_type = 1;
+            GF_ADDR.combo = null;
+            GF_ADDR.combo_list = null;
+            GF_ADDR.text = Form1.form1.GF_ADDR_TXT;
+            GF_ADDR.text_list = addr_range;
+            GF_ADDR.p = P.RW;
+            // Element [0] of each param array is the key that refresh_ui and Write_Param match
             // against.
-            GF_BAUD.index = param.P_ADDR[0];
-            ewd95m_gf_controllist.Add(GF_BAUD);
+            GF_ADDR.index = param.P_ADDR[0];
+            ewd95m_gf_controllist.Add(GF_ADDR);
 
             CONTROL_GF GF_CHAN = new CONTROL_GF();
             GF_CHAN.cmd_type = 1;
@@ -543,7 +542,7 @@ namespace E95M
         }
 
         /// <summary>
-        /// Must run before referch_ui or Write_Param can reach any control, since the binding list
+        /// Must run before refresh_ui or Write_Param can reach any control, since the binding list
         /// is filled here.
         /// </summary>
         public override void cb_init()

@@ -150,7 +150,7 @@ namespace E95M
 
             // Pushes the decoded values into the controls; link_init must have run first or
             // nothing is matched.
-            referch_ui();
+            refresh_ui();
         }
         /// <summary>
         /// Packs element 1 of each param array into a frame starting with 0xC0. Values are parsed
@@ -202,7 +202,7 @@ namespace E95M
         /// For each parameter, finds its control by name and shows the value. A combo value beyond
         /// the item count makes SelectedIndex throw.
         /// </summary>
-        void referch_ui()
+        void refresh_ui()
         {
             List<string[]> temp = param_load();
 

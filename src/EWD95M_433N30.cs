@@ -140,7 +140,7 @@ namespace E95M
             param.P_FEC[1] = ((temp[5] >> 2) & 0x01).ToString();
             param.P_POWER[1] = ((temp[5]) & 0x03).ToString();
 
-            referch_ui();
+            refresh_ui();
         }
         /// <summary>
         /// Rebuilds the frame; int.Parse throws on empty or non-numeric text, and addresses or
@@ -187,7 +187,7 @@ namespace E95M
         /// Shows decoded values on the controls matched by parameter name; requires link_init to
         /// have populated the list.
         /// </summary>
-        void referch_ui()
+        void refresh_ui()
         {
             List<string[]> temp = param_load();
 

@@ -532,16 +532,16 @@ namespace E95M
             byte[] temp_bit =rec(serialPort1, 1000);
             if (temp_bit != null)
             {
-                string temp_ASCLL = datapro.BYTE_TO_ASCLL(temp_bit);
+                string temp_ASCII = datapro.BYTE_TO_ASCII(temp_bit);
                 // Splits on '-', '(' and '\r', so a reply such as DEVTYPE=EWD95M-2G4H20(485) gives
                 // "2G4H20" at index 1. A reply with none of these characters has no index 1 and
                 // throws.
-                string[] temp = temp_ASCLL.Split('-', '(', '\r');
+                string[] temp = temp_ASCII.Split('-', '(', '\r');
                 // The module must be chosen before devtype is stored, because device_set replaces
                 // the module object that receives it.
                 device_set(temp[1]);
                 module.language_ui();
-                module.devtype = temp_ASCLL;
+                module.devtype = temp_ASCII;
                 // SX variants are saved under the plain model's type string so later displays
                 // match the module that device_set chose for them.
                 if (temp[1].ToLower().Contains("2G4H20SX".ToLower()))
@@ -563,7 +563,7 @@ namespace E95M
             temp_bit = rec(serialPort1, 1000);
             if (temp_bit!=null)
             {
-                module.fwcode = datapro.BYTE_TO_ASCLL(temp_bit);
+                module.fwcode = datapro.BYTE_TO_ASCII(temp_bit);
             }
             else
             {
