@@ -299,15 +299,15 @@ namespace E95M
             H_baud.index = param.P_BAUD[0];
             ewd95m_h_controllist.Add(H_baud);
 
-            CONTROL_H H_party = new CONTROL_H();
-            H_party.cmd_type = 0;
-            H_party.combo = Form1.form1.H_PARITY_CB;
-            H_party.combo_list = parity_para;
-            H_party.text = null;
-            H_party.text_list = null;
-            H_party.p = P.RW;
-            H_party.index = param.P_PARI[0];
-            ewd95m_h_controllist.Add(H_party);
+            CONTROL_H H_parity = new CONTROL_H();
+            H_parity.cmd_type = 0;
+            H_parity.combo = Form1.form1.H_PARITY_CB;
+            H_parity.combo_list = parity_para;
+            H_parity.text = null;
+            H_parity.text_list = null;
+            H_parity.p = P.RW;
+            H_parity.index = param.P_PARI[0];
+            ewd95m_h_controllist.Add(H_parity);
 
             CONTROL_H H_air = new CONTROL_H();
             H_air.cmd_type = 0;

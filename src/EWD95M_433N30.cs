@@ -280,114 +280,114 @@ namespace E95M
         {
             ewd95m_n_controllist.Clear();
 
-            CONTROL_N control = new CONTROL_N();
-            control.cmd_type = 1;
-            control.combo = null;
-            control.combo_list = null;
-            control.text = Form1.form1.N_ADDR_TXT;
-            control.text_list = addr_range;
-            control.p = P.RW;
-            control.index = param.P_ADDR[0];
-            ewd95m_n_controllist.Add(control);
+            CONTROL_N N_addr = new CONTROL_N();
+            N_addr.cmd_type = 1;
+            N_addr.combo = null;
+            N_addr.combo_list = null;
+            N_addr.text = Form1.form1.N_ADDR_TXT;
+            N_addr.text_list = addr_range;
+            N_addr.p = P.RW;
+            N_addr.index = param.P_ADDR[0];
+            ewd95m_n_controllist.Add(N_addr);
 
 
-            CONTROL_N control1 = new CONTROL_N();
-            control1.cmd_type = 1;
-            control1.combo = null;
-            control1.combo_list = null;
-            control1.text = Form1.form1.N_CHAN_TXT;
-            control1.text_list = chan_range;
-            control1.p = P.RW;
-            control1.index = param.P_CHAN[0];
-            ewd95m_n_controllist.Add(control1);
+            CONTROL_N N_chan = new CONTROL_N();
+            N_chan.cmd_type = 1;
+            N_chan.combo = null;
+            N_chan.combo_list = null;
+            N_chan.text = Form1.form1.N_CHAN_TXT;
+            N_chan.text_list = chan_range;
+            N_chan.p = P.RW;
+            N_chan.index = param.P_CHAN[0];
+            ewd95m_n_controllist.Add(N_chan);
 
 
-            CONTROL_N control2 = new CONTROL_N();
-            control2.cmd_type = 0;
-            control2.combo = Form1.form1.N_BAUD_CB;
-            control2.combo_list = baud_para;
-            control2.text = null;
-            control2.text_list =null;
-            control2.p = P.RW;
-            control2.index = param.P_BAUD[0];
-            ewd95m_n_controllist.Add(control2);
+            CONTROL_N N_baud = new CONTROL_N();
+            N_baud.cmd_type = 0;
+            N_baud.combo = Form1.form1.N_BAUD_CB;
+            N_baud.combo_list = baud_para;
+            N_baud.text = null;
+            N_baud.text_list =null;
+            N_baud.p = P.RW;
+            N_baud.index = param.P_BAUD[0];
+            ewd95m_n_controllist.Add(N_baud);
 
 
-            CONTROL_N control3 = new CONTROL_N();
-            control3.cmd_type = 0;
-            control3.combo = Form1.form1.N_PARITY_CB;
-            control3.combo_list = parity_para;
-            control3.text = null;
-            control3.text_list = null;
-            control3.p = P.RW;
-            control3.index = param.P_PARI[0];
-            ewd95m_n_controllist.Add(control3);
+            CONTROL_N N_parity = new CONTROL_N();
+            N_parity.cmd_type = 0;
+            N_parity.combo = Form1.form1.N_PARITY_CB;
+            N_parity.combo_list = parity_para;
+            N_parity.text = null;
+            N_parity.text_list = null;
+            N_parity.p = P.RW;
+            N_parity.index = param.P_PARI[0];
+            ewd95m_n_controllist.Add(N_parity);
 
 
-            CONTROL_N control4 = new CONTROL_N();
-            control4.cmd_type = 0;
-            control4.combo = Form1.form1.N_AIR_CB;
-            control4.combo_list = air_para;
-            control4.text = null;
-            control4.text_list = null;
-            control4.p = P.RW;
-            control4.index = param.P_AIR[0];
-            ewd95m_n_controllist.Add(control4);
+            CONTROL_N N_air = new CONTROL_N();
+            N_air.cmd_type = 0;
+            N_air.combo = Form1.form1.N_AIR_CB;
+            N_air.combo_list = air_para;
+            N_air.text = null;
+            N_air.text_list = null;
+            N_air.p = P.RW;
+            N_air.index = param.P_AIR[0];
+            ewd95m_n_controllist.Add(N_air);
 
 
-            CONTROL_N control5 = new CONTROL_N();
-            control5.cmd_type = 0;
-            control5.combo = Form1.form1.N_POWER_CB;
-            control5.combo_list = power_para;
-            control5.text = null;
-            control5.text_list = null;
-            control5.p = P.RW;
-            control5.index = param.P_POWER[0];
-            ewd95m_n_controllist.Add(control5);
+            CONTROL_N N_power = new CONTROL_N();
+            N_power.cmd_type = 0;
+            N_power.combo = Form1.form1.N_POWER_CB;
+            N_power.combo_list = power_para;
+            N_power.text = null;
+            N_power.text_list = null;
+            N_power.p = P.RW;
+            N_power.index = param.P_POWER[0];
+            ewd95m_n_controllist.Add(N_power);
 
 
-            CONTROL_N control6 = new CONTROL_N();
-            control6.cmd_type = 0;
-            control6.combo = Form1.form1.N_FEC_CB;
-            control6.combo_list = fec_para;
-            control6.text = null;
-            control6.text_list = null;
-            control6.p = P.RW;
-            control6.index = param.P_FEC[0];
-            ewd95m_n_controllist.Add(control6);
+            CONTROL_N N_fec = new CONTROL_N();
+            N_fec.cmd_type = 0;
+            N_fec.combo = Form1.form1.N_FEC_CB;
+            N_fec.combo_list = fec_para;
+            N_fec.text = null;
+            N_fec.text_list = null;
+            N_fec.p = P.RW;
+            N_fec.index = param.P_FEC[0];
+            ewd95m_n_controllist.Add(N_fec);
 
 
-            CONTROL_N control7 = new CONTROL_N();
-            control7.cmd_type = 0;
-            control7.combo = Form1.form1.N_TRANS_CB;
-            control7.combo_list = trans_para;
-            control7.text = null;
-            control7.text_list = null;
-            control7.p = P.RW;
-            control7.index = param.P_TRANS[0];
-            ewd95m_n_controllist.Add(control7);
+            CONTROL_N N_trans = new CONTROL_N();
+            N_trans.cmd_type = 0;
+            N_trans.combo = Form1.form1.N_TRANS_CB;
+            N_trans.combo_list = trans_para;
+            N_trans.text = null;
+            N_trans.text_list = null;
+            N_trans.p = P.RW;
+            N_trans.index = param.P_TRANS[0];
+            ewd95m_n_controllist.Add(N_trans);
 
 
-            CONTROL_N control8 = new CONTROL_N();
-            control8.cmd_type = 0;
-            control8.combo = Form1.form1.N_WTIME_CB;
-            control8.combo_list = wtime_para;
-            control8.text = null;
-            control8.text_list = null;
-            control8.p = P.RW;
-            control8.index = param.P_WORTIME[0];
-            ewd95m_n_controllist.Add(control8);
+            CONTROL_N N_wtime = new CONTROL_N();
+            N_wtime.cmd_type = 0;
+            N_wtime.combo = Form1.form1.N_WTIME_CB;
+            N_wtime.combo_list = wtime_para;
+            N_wtime.text = null;
+            N_wtime.text_list = null;
+            N_wtime.p = P.RW;
+            N_wtime.index = param.P_WORTIME[0];
+            ewd95m_n_controllist.Add(N_wtime);
 
 
-            CONTROL_N control9 = new CONTROL_N();
-            control9.cmd_type = 0;
-            control9.combo = Form1.form1.N_IO_CB;
-            control9.combo_list = io_para;
-            control9.text = null;
-            control9.text_list = null;
-            control9.p = P.RW;
-            control9.index = param.P_IO[0];
-            ewd95m_n_controllist.Add(control9);
+            CONTROL_N N_io = new CONTROL_N();
+            N_io.cmd_type = 0;
+            N_io.combo = Form1.form1.N_IO_CB;
+            N_io.combo_list = io_para;
+            N_io.text = null;
+            N_io.text_list = null;
+            N_io.p = P.RW;
+            N_io.index = param.P_IO[0];
+            ewd95m_n_controllist.Add(N_io);
 
         }
 
