@@ -35,10 +35,9 @@ namespace E95M
 
         public byte[] ComputeChecksumBytes(byte[] bytes, int length)
         {
-            ushort crc = ComputeChecksum(bytes, length);
             // BitConverter writes in the machine's byte order, which is low byte first on
             // little-endian Windows.
-            return BitConverter.GetBytes(crc);
+            return BitConverter.GetBytes(ComputeChecksum(bytes, length));
         }
 
         /// <summary>

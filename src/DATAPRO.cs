@@ -19,16 +19,14 @@ namespace E95M
                 buf[1] = b;
                 c.CopyTo(buf, 2);
                 // Example: a=0x01, b=0x02, c={0x03} gives 55 04 01 02 03 00.
-                byte[] data = dataAdd(buf);
-                return data;
+                return dataAdd(buf);
             }
             else
             {
                 byte[] buf=new byte[2];
                 buf[0]=a;
                 buf[1]=b;
-                byte[] data = dataAdd(buf);
-                return data;
+                return dataAdd(buf);
             }
         }
         /// <summary>
@@ -54,7 +52,6 @@ namespace E95M
         public byte Get_CheckSum_XB(byte[] data, int index, int Length)
         {
             byte count = 0;
-            int len = data.Length;
             for (int i = index; i < Length + index; i++)
             {
                 count += data[i];
@@ -190,17 +187,14 @@ namespace E95M
             char[] charChars = new char[ss.Length];
             for (int i = 0; i < charChars.Length; i++)
             {
-                int r = Convert.ToInt32(ss[i]);
-                charChars[i] = Convert.ToChar(r);
+                charChars[i] = Convert.ToChar(Convert.ToInt32(ss[i]));
             }
-            String str = new String(charChars);
-            return str;
+            return new String(charChars);
         }
 
         public string BYTE_TO_ASCII( byte[] data)
         {
-            string m = Encoding.ASCII.GetString(data).ToUpper();
-            return m;
+            return Encoding.ASCII.GetString(data).ToUpper();
         }
 
         public byte[] HexStringToBinary(string hexstring)
@@ -220,8 +214,7 @@ namespace E95M
         {
             // Encoding.Default is the system ANSI code page, so the bytes depend on the machine's
             // locale.
-            byte[] buff = System.Text.Encoding.Default.GetBytes(str);
-            return buff;
+            return System.Text.Encoding.Default.GetBytes(str);
         }
 
         /// <summary>

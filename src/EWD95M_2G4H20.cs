@@ -163,15 +163,13 @@ namespace E95M
                     {
                         if (s.cmd_type == 0)
                         {
-                            int index_temp = Convert.ToInt32(temp[1]);
                             // Setting SelectedIndex throws if the decoded code has no matching
                             // combo entry.
-                            s.combo.SelectedIndex = index_temp;
+                            s.combo.SelectedIndex = Convert.ToInt32(temp[1]);
                         }
                         else if (s.cmd_type == 1)
                         {
-                            string index_temp = temp[1];
-                            s.text.Text = index_temp;
+                            s.text.Text = temp[1];
                         }
                     }
                 }
@@ -185,8 +183,7 @@ namespace E95M
         {
             // Factory frame. 0x18 decodes to parity 0, baud 3 (9600) and air rate 0 (250k). 0x40
             // decodes to Normal mode, PushPull and power code 0.
-            byte[] buffe = { 0xc0, 0x00, 0x00, 0x18, 0x00, 0x40 };
-            return buffe;
+            return new byte[] { 0xc0, 0x00, 0x00, 0x18, 0x00, 0x40 };
         }
 
         /// <summary>
@@ -246,8 +243,7 @@ namespace E95M
                     }
                 }
             }
-            byte[] data = write_2_cmd();
-            return data;
+            return write_2_cmd();
         }
 
         void link_init()

@@ -167,15 +167,13 @@ namespace E95M
                     {
                         if (s.cmd_type == 0)
                         {
-                            int index_temp = Convert.ToInt32(temp[1]);
                             // Throws if the code is outside the combo's items, for example before
                             // cb_init has filled them.
-                            s.combo.SelectedIndex = index_temp;
+                            s.combo.SelectedIndex = Convert.ToInt32(temp[1]);
                         }
                         else if (s.cmd_type == 1)
                         {
-                            string index_temp = temp[1];
-                            s.text.Text = index_temp;
+                            s.text.Text = temp[1];
                         }
                     }
                 }
@@ -189,8 +187,7 @@ namespace E95M
         {
             // Factory frame. 0x18 decodes to parity 0, baud 3 (9600) and air rate 0 (250k). 0x40
             // decodes to Normal mode, PushPull and power code 0 (27dBm).
-            byte[] buffe = { 0xc0, 0x00, 0x00, 0x18, 0x00, 0x40 };
-            return buffe;
+            return new byte[] { 0xc0, 0x00, 0x00, 0x18, 0x00, 0x40 };
         }
 
         /// <summary>
@@ -250,8 +247,7 @@ namespace E95M
                     }
                 }
             }
-            byte[] data = write_2_cmd();
-            return data;
+            return write_2_cmd();
         }
 
         void link_init()

@@ -230,13 +230,11 @@ namespace E95M
                     {
                         if (a.cmd_type == 0)
                         {
-                            int index = Convert.ToInt32(data[1]);
-                            a.combo.SelectedIndex = index;
+                            a.combo.SelectedIndex = Convert.ToInt32(data[1]);
                         }
                         else if (a.cmd_type == 1)
                         {
-                            string index = data[1];
-                            a.text.Text = index;
+                            a.text.Text = data[1];
                         }
                     }
                 }
@@ -274,8 +272,7 @@ namespace E95M
         /// </summary>
         public override byte[] Restore_Param()
         {
-            byte[] temp = { 0XC0, 0X00, 0X11, 0X00, 0X00, 0X00, 0X62, 0X00, 0X17, 0X00, 0X00, 0X00, 0X00, 0X00, 0X00, 0X60, 0X00, 0X17, 0X00, 0X00 };
-            return temp;
+            return new byte[] { 0XC0, 0X00, 0X11, 0X00, 0X00, 0X00, 0X62, 0X00, 0X17, 0X00, 0X00, 0X00, 0X00, 0X00, 0X00, 0X60, 0X00, 0X17, 0X00, 0X00 };
         }
 
         /// <summary>

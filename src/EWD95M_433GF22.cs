@@ -214,13 +214,11 @@ namespace E95M
                         if (a.cmd_type == 0)
                         {
                             // Convert.ToInt32 throws on non-numeric text.
-                            int index = Convert.ToInt32(data[1]);
-                            a.combo.SelectedIndex = index;
+                            a.combo.SelectedIndex = Convert.ToInt32(data[1]);
                         }
                         else if (a.cmd_type == 1)
                         {
-                            string index = data[1];
-                            a.text.Text = index;
+                            a.text.Text = data[1];
                         }
                     }
                 }
@@ -235,8 +233,7 @@ namespace E95M
         /// </summary>
         public override byte[] Restore_Param()
         {
-            byte[] temp = { 0XC0, 0X00, 0X0A, 0X00, 0X00, 0X00, 0X60 ,0X80, 0X17, 0X00,0X03,0X00,0X00};
-            return temp;
+            return new byte[] { 0XC0, 0X00, 0X0A, 0X00, 0X00, 0X00, 0X60 ,0X80, 0X17, 0X00,0X03,0X00,0X00};
         }
 
         /// <summary>
@@ -310,7 +307,6 @@ namespace E95M
         /// </summary>
         public override byte[] Write_Param()
         {
-            byte[] send_data;
             // Because these are the live param arrays, the form's edits stay in param after this
             // call returns.
             List<string[]> para = param_load();
@@ -333,9 +329,7 @@ namespace E95M
                 }
             }
 
-            send_data = write_2_cmd();
-
-            return send_data;
+            return write_2_cmd();
         }
 
         /// <summary>

@@ -214,14 +214,11 @@ namespace E95M
                     {
                         if (b.cmd_type == 0)
                         {
-                            int value = System.Convert.ToInt32(a[1]);
-
-                            b.combo.SelectedIndex = value;
+                            b.combo.SelectedIndex = System.Convert.ToInt32(a[1]);
                         }
                         else if (b.cmd_type == 1)
                         {
-                            string a1 = a[1];
-                            b.text.Text = a1;
+                            b.text.Text = a[1];
                         }
                     }
                 }
@@ -234,8 +231,7 @@ namespace E95M
         /// </summary>
         public override byte[] Restore_Param()
         {
-            byte[] temp= new byte[6] { 0xC0, 0x00, 0x00, 0x18, 0x50, 0x44 };
-            return temp;
+            return new byte[] { 0xC0, 0x00, 0x00, 0x18, 0x50, 0x44 };
         }
         /// <summary>
         /// A reply counts as a write acknowledgement when it is six bytes starting with 0xC0. The
@@ -289,8 +285,7 @@ namespace E95M
                     }
                 }
             }
-            byte[] bb = write_2_cmd();
-            return bb;
+            return write_2_cmd();
 
         }
         /// <summary>

@@ -199,14 +199,11 @@ namespace E95M
                     {
                         if (b.cmd_type == 0)
                         {
-                            int value = System.Convert.ToInt32(a[1]);
-
-                            b.combo.SelectedIndex = value;
+                            b.combo.SelectedIndex = System.Convert.ToInt32(a[1]);
                         }
                         else if (b.cmd_type == 1)
                         {
-                            string a1 = a[1];
-                            b.text.Text = a1;
+                            b.text.Text = a[1];
                         }
                     }
                 }
@@ -218,8 +215,7 @@ namespace E95M
         /// </summary>
         public override byte[] Restore_Param()
         {
-            byte[] temp= new byte[6] { 0xC0, 0x00, 0x00, 0x18, 0x50, 0x44 };
-            return temp;
+            return new byte[] { 0xC0, 0x00, 0x00, 0x18, 0x50, 0x44 };
         }
         /// <summary>
         /// Write acknowledgement test; the non-short-circuit &amp; reads temp[0] even when the
@@ -269,8 +265,7 @@ namespace E95M
                     }
                 }
             }
-            byte[] bb = write_2_cmd();
-            return bb;
+            return write_2_cmd();
 
         }
         /// <summary>

@@ -60,8 +60,7 @@ namespace E95M
             // Here sender carries the boolean transfer result.
             var result = (Boolean)sender;
 
-            DownloadFinish UploadFileResultInvoke = new DownloadFinish(UploadFileResult);
-            this.Invoke(UploadFileResultInvoke, result);
+            this.Invoke(new DownloadFinish(UploadFileResult), result);
         }
         private void UploadFileResult(Boolean result)
         {

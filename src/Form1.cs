@@ -278,7 +278,7 @@ namespace E95M
             CheckForIllegalCrossThreadCalls = false;
             // The static reference gives module classes a way to reach the public controls of this
             // single form instance; a second Form1 would overwrite it.
-            form1 = (Form1)this;
+            form1 = this;
 
             // The order of this list decides which module wins when names match in device_set and
             // Device_Com_SelectedIndexChanged, since both stop at the first match.
@@ -834,7 +834,6 @@ namespace E95M
             fileDialog.Filter = "|*.bin";
             if (fileDialog.ShowDialog() == DialogResult.OK)
             {
-                System.IO.FileInfo file_info = new System.IO.FileInfo(fileDialog.FileName);
                 _loadUpdateFileStatus = true;
                 filepath.Text = fileDialog.FileName;
                 _updatePath = fileDialog.FileName;
