@@ -117,7 +117,7 @@ namespace E95M
             // bit 3 and WOR period into bits 2..0.
             param.P_DRSSI[1] = ((temp[9] >> 7) & 0X01).ToString();
             param.P_TRANS[1] = ((temp[9] >> 6) & 0X01).ToString();
-            param.P_RELAT[1] = ((temp[9] >> 5) & 0X01).ToString();
+            param.P_RELAY[1] = ((temp[9] >> 5) & 0X01).ToString();
             param.P_LBT[1] = ((temp[9] >> 4) & 0X01).ToString();
             param.P_WORMODE[1] = ((temp[9] >> 3) & 0X01).ToString();
             param.P_WORTIME[1] = ((temp[9]) & 0X07).ToString();
@@ -143,7 +143,7 @@ namespace E95M
             temp[6] = (byte)((int.Parse(param.P_BAUD[1]) << 5) | (int.Parse(param.P_PARI[1]) << 3) | (int.Parse(param.P_AIR[1])));
             temp[7] = (byte)((int.Parse(param.P_PACKET[1]) << 6) | (int.Parse(param.P_CRSSI[1]) << 5) | (int.Parse(param.P_MODE[1]) << 2) | (int.Parse(param.P_POWER[1])));
             temp[8] = (byte)(int.Parse(param.P_CHAN[1]));
-            temp[9] = (byte)((int.Parse(param.P_DRSSI[1]) << 7) | (int.Parse(param.P_TRANS[1]) << 6) | (int.Parse(param.P_RELAT[1]) << 5) | (int.Parse(param.P_LBT[1]) << 4) | (int.Parse(param.P_WORMODE[1]) << 3) | (int.Parse(param.P_WORTIME[1])));
+            temp[9] = (byte)((int.Parse(param.P_DRSSI[1]) << 7) | (int.Parse(param.P_TRANS[1]) << 6) | (int.Parse(param.P_RELAY[1]) << 5) | (int.Parse(param.P_LBT[1]) << 4) | (int.Parse(param.P_WORMODE[1]) << 3) | (int.Parse(param.P_WORTIME[1])));
             temp[10] = (byte)(int.Parse(param.P_KEY[1]) >> 8);
             temp[11] = (byte)(int.Parse(param.P_KEY[1]));
 
@@ -169,7 +169,7 @@ namespace E95M
             temp.Add(param.P_CHAN);
             temp.Add(param.P_DRSSI);
             temp.Add(param.P_TRANS);
-            temp.Add(param.P_RELAT);
+            temp.Add(param.P_RELAY);
             temp.Add(param.P_LBT);
             temp.Add(param.P_WORMODE);
             temp.Add(param.P_WORTIME);
@@ -437,7 +437,7 @@ namespace E95M
             GL_RELAY_CB.text = null;
             GL_RELAY_CB.text_list = null;
             GL_RELAY_CB.p = P.RW;
-            GL_RELAY_CB.index = param.P_RELAT[0];
+            GL_RELAY_CB.index = param.P_RELAY[0];
             ewd95m_gl_controllist.Add(GL_RELAY_CB);
 
             CONTROL_GL GL_LBT_CB = new CONTROL_GL();

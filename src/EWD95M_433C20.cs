@@ -129,7 +129,7 @@ namespace E95M
             param.P_CHAN[1] = (temp[8]).ToString();
             param.P_DRSSI[1] = ((temp[9] >> 7) & 0X01).ToString();
             param.P_TRANS[1] = ((temp[9] >> 6) & 0X01).ToString();
-            param.P_RELAT[1] = ((temp[9] >> 5) & 0X01).ToString();
+            param.P_RELAY[1] = ((temp[9] >> 5) & 0X01).ToString();
             param.P_KEY[1] = ((temp[10] << 8) | (temp[11])).ToString();
 
             // Continuous mode: byte 15 packs baud and parity, byte 16 strategy (bit 3) and power.
@@ -163,7 +163,7 @@ namespace E95M
             temp[6] = (byte)((int.Parse(param.P_BAUD[1]) << 5) | (int.Parse(param.P_PARI[1]) << 3) | (int.Parse(param.P_AIR[1])));
             temp[7] = (byte)((int.Parse(param.P_CRSSI[1]) << 5) | (int.Parse(param.P_POWER[1])));
             temp[8] = (byte)(int.Parse(param.P_CHAN[1]));
-            temp[9] = (byte)((int.Parse(param.P_DRSSI[1]) << 7) | (int.Parse(param.P_TRANS[1]) << 6) | (int.Parse(param.P_RELAT[1]) << 5));
+            temp[9] = (byte)((int.Parse(param.P_DRSSI[1]) << 7) | (int.Parse(param.P_TRANS[1]) << 6) | (int.Parse(param.P_RELAY[1]) << 5));
             temp[10] = (byte)(int.Parse(param.P_KEY[1]) >> 8);
             temp[11] = (byte)(int.Parse(param.P_KEY[1]));
             temp[12] = (byte)(int.Parse(param_c.P_ADDR[1]) >> 8);
@@ -195,7 +195,7 @@ namespace E95M
             temp.Add(param.P_CHAN);
             temp.Add(param.P_DRSSI);
             temp.Add(param.P_TRANS);
-            temp.Add(param.P_RELAT);
+            temp.Add(param.P_RELAY);
             temp.Add(param.P_KEY);
 
             return temp;
@@ -459,7 +459,7 @@ namespace E95M
             C_RELAY_CB.text = null;
             C_RELAY_CB.text_list = null;
             C_RELAY_CB.p = P.RW;
-            C_RELAY_CB.index = param.P_RELAT[0];
+            C_RELAY_CB.index = param.P_RELAY[0];
             ewd95m_c_controllist.Add(C_RELAY_CB);
 
             CONTROL_C C_C_ADDR = new CONTROL_C();

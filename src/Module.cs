@@ -75,7 +75,7 @@ namespace E95M
             public string[] P_POWER = new string[] { "7", "" };
             public string[] P_CHAN = new string[] { "8", "" };
             public string[] P_DRSSI = new string[] { "9", "" };
-            public string[] P_RELAT = new string[] { "10", "" };
+            public string[] P_RELAY = new string[] { "10", "" };
             public string[] P_LBT = new string[] { "11", "" };
             public string[] P_WORMODE = new string[] { "12", "" };
             public string[] P_WORTIME = new string[] { "13", "" };
