@@ -67,6 +67,7 @@ sealed class App : IDisposable
     public readonly Form1 Form = new Form1();
     public readonly List<string> Messages = new List<string>();
     public string FileToOpen;
+    bool inFolder;
     readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
 
     public App()
@@ -89,8 +90,19 @@ sealed class App : IDisposable
             }
             else if (FileToOpen != null)
             {
-                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileToOpen;
-                FileToOpen = null;
+                // As a user would: first into the file's folder, then its name, whatever folder the dialog remembers.
+                var name = f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (!inFolder)
+                {
+                    name.Text = Path.GetDirectoryName(FileToOpen);
+                    inFolder = true;
+                }
+                else
+                {
+                    name.Text = Path.GetFileName(FileToOpen);
+                    FileToOpen = null;
+                    inFolder = false;
+                }
                 f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
             }
         }
